@@ -40,7 +40,7 @@ public class ARTICLE
         {
             // Null is accepted; 50 characters is allowed and 51 throws.
             if (value != null && (value.Length > 50))
-                throw new ArgumentOutOfRangeException("Invalid value for Title", value, value.ToString());
+                throw new ArgumentOutOfRangeException("Invalid value for Title", value, value);
 
             this._title = value;
         }
